@@ -1,6 +1,7 @@
 using System.IO;
 using System.Reflection;
 using BepInEx;
+using BepInEx.Logging;
 using HarmonyLib;
 using OtherLoader;
 
@@ -11,6 +12,8 @@ namespace BELVEDOR.GasCanister
     [BepInPlugin("h3vr.BELVEDOR.GasCanister", "BELVEDOR Gas Canister", "0.0.0.0")]
     public partial class GasCanisterPlugin : BaseUnityPlugin
     {
+        internal new static ManualLogSource Logger;
+
         private static string BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
         private void Awake()
