@@ -24,8 +24,7 @@ namespace BELVEDOR.GasCanister
 
         private void LoadAssets()
         {
-            var harmony = Harmony.CreateAndPatchAll(
-                System.Reflection.Assembly.GetExecutingAssembly(), "BELVEDOR.GasCanister");
+            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "BELVEDOR.GasCanister");
             OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "BELVEDOR.GasCanister", "", "", "gascanister", "");
         }
     }
