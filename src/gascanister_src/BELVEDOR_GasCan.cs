@@ -5,11 +5,6 @@ namespace BELVEDOR
 {
     public class BELVEDOR_GasCan:C4
     {
-		public BELVEDOR_GasCan()
-        {
-
-        }
-
 		public override void Start()
 		{
 			base.Start();
